@@ -391,4 +391,99 @@ namespace OWC10 {
             get;
         }
     }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39AE7-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ChAxis {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39AE5-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ChChart {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39ABB-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ChScaling {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39B04-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface Filters {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39A7B-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface GroupingDef {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39A79-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ISpreadsheet {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39AC7-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface PageField {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39B05-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface Range {
+    }
+    
+    [System.Runtime.InteropServices.GuidAttribute("F5B39A88-1480-11D3-8549-00C04FAC67D7")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface Worksheet {
+    }
+    
+    public enum XlBorderWeight {
+        
+        xlHairline = 1,
+        
+        xlThin = 2,
+        
+        xlMedium = -4138,
+        
+        xlThick = 4,
+    }
+    
+    public enum XlBordersIndex {
+        
+        xlEdgeLeft = 7,
+        
+        xlEdgeTop = 8,
+        
+        xlEdgeBottom = 9,
+        
+        xlEdgeRight = 10,
+        
+        xlInsideVertical = 11,
+        
+        xlInsideHorizontal = 12,
+    }
+    
+    public enum XlLineStyle {
+        
+        xlLineStyleNone = -4142,
+        
+        xlContinuous = 1,
+        
+        xlDash = -4115,
+        
+        xlDot = -4118,
+        
+        xlDashDot = 4,
+        
+        xlDashDotDot = 5,
+    }
 }
