@@ -18,6 +18,25 @@ namespace SpellingListServer.ServerApp
             this.ConfigureProxy(this.GetType(), "http://www.spellinglist.example:8001/Service");
         }
         
+        protected new void ConfigureProxy(System.Type type, string url)
+        {
+            this._type = type;
+            this.Url = url;
+        }
+        
+        public new string Url
+        {
+            get
+            {
+                return this._url;
+            }
+            set
+            {
+                this._url = value;
+                this._tp = System.Activator.GetObject(this._type, value);
+            }
+        }
+        
         public object RemotingReference
         {
             get
